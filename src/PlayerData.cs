@@ -1,0 +1,13 @@
+using UnityEngine;
+
+[System.Serializable]
+public class PlayerData
+{
+    public int highScore, highLevel, enemiesKilled, queensKilled, shotsFired, blocksBuilt, overflowedHp, gamesPlayed;
+    public float timePlayed;
+
+    public void LoadPlayerData()
+    {
+        JsonUtility.FromJsonOverwrite(PlayerPrefs.GetString("PlayerData", "{}"), this);
+    }
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Proj_Dung : MonoBehaviour
+{
+    public float damage;
+}

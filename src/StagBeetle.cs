@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class StagBeetle : MonoBehaviour
+{
+    public float hornDamage;
+}

@@ -1,0 +1,8 @@
+// Stand-in for TextMeshPro's text component.
+namespace TMPro
+{
+    public class TMP_Text
+    {
+        public string text;
+    }
+}
