@@ -29,11 +29,10 @@ public class Wall : MonoBehaviour
         {
             if(hp.TakeDamage(collision.gameObject.GetComponent<Enemy>().damage))
                 Destroy(gameObject);
-
-            if(collision.gameObject.tag.Equals("Rhino Beetle"))
-                if(hp.TakeDamage(collision.gameObject.GetComponent<Enemy>().damage))
-                    Destroy(gameObject);
         }
+        if(collision.gameObject.tag.Equals("Rhino Beetle"))
+            if(hp.TakeDamage(collision.gameObject.GetComponent<Enemy>().damage))
+                Destroy(gameObject);
         if(collision.gameObject.tag.Equals("Dung"))
         {
             if(hp.TakeDamage(collision.gameObject.GetComponent<Proj_Dung>().damage))

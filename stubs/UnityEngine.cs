@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts, the example and the tests call.
+// Stand-in for the Unity engine: only what is called here.
 using System.Reflection;
 using Newtonsoft.Json;
 
@@ -34,7 +34,7 @@ namespace UnityEngine
         public void SendMessage(string methodName, params object[] args)
         {
             foreach (Component component in components.ToList())
-                component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, args);
+                component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, args);
         }
     }
 

@@ -15,17 +15,20 @@ public class GameTests
     }
 
     [Fact]
-    public void StagBeetleAndItsHornsDestroyTheWall()
+    public void BeetlesAndStagHornsDestroyTheWall()
     {
         GameObject wall = new GameObject();
-        wall.AddComponent<Health>().hp = 8;
+        wall.AddComponent<Health>().hp = 15;
         wall.AddComponent<Wall>();
         wall.SendMessage("Start");
         GameObject beetle = new GameObject { tag = "Enemy" };
         beetle.AddComponent<Enemy>().damage = 2;
         beetle.AddComponent<StagBeetle>().hornDamage = 4;
         Collider2D horns = new GameObject { tag = "Stag" }.AddComponent<Collider2D>();
-        wall.SendMessage("OnCollisionEnter2D", new Collision2D { gameObject = beetle, collider = horns });
+        Collision2D hit = new Collision2D { gameObject = beetle, collider = horns };
+        wall.SendMessage("OnCollisionEnter2D", hit);
+        beetle.tag = "Rhino Beetle";
+        wall.SendMessage("OnCollisionEnter2D", hit);
         Assert.Null(wall.GetComponent<Wall>());
     }
 }
