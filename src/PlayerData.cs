@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class PlayerData
 {
     public int highScore, highLevel, enemiesKilled, queensKilled, shotsFired, blocksBuilt, overflowedHp, gamesPlayed;
